@@ -1,0 +1,9 @@
+namespace PELLANOR
+{
+    /// <summary>
+    /// One filter expression of a filtered list (iFiltered).
+    /// </summary>
+    public class FilterExpression
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace PELLANOR
+{
+    /// <summary>
+    /// One field definition of an import file (iImportDefinition.ImportFileFields).
+    /// </summary>
+    public class ImportFileField
+    {
+    }
+}
