@@ -22,6 +22,8 @@ namespace PELLANOR.Tests
             TypeConverter converter = TypeDescriptor.GetConverter(typeof(IObjectBase.ObjectStateEnum));
             Assert.Equal("Modified", converter.ConvertToString(IObjectBase.ObjectStateEnum.Modified));
             Assert.Equal(IObjectBase.ObjectStateEnum.Modified, converter.ConvertFromString("Modified"));
+            // A raw protocol mode number is cast to mMode: four is a server.
+            Assert.Equal("Server", TypeDescriptor.GetConverter(typeof(mMode)).ConvertToString((mMode)4));
         }
     }
 }
