@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.XPath;
 using System.Xml.Schema;
 using PELLANOR.no.galderel.webservices;
-using Microsoft.VisualBasic;
 
 namespace PELLANOR
 {

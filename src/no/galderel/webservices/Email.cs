@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Web.Services;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace PELLANOR.no.galderel.webservices {
     
@@ -70,7 +69,7 @@ namespace PELLANOR.no.galderel.webservices {
                         LicenceNo,
                         cc,
                         bcc});
-            return ((SendEmailReturn)(System.Enum.ToObject(typeof(SendEmailReturn), ((int)(Conversions.ToInteger(results[0]))))));
+            return ((SendEmailReturn)(results[0]));
         }
 
         public void SendEmailWithoutTrackingAsync(string Password, string From, string Name, string Recipient, string Subject, string Body, EmailAttachment[] Attachments, string LicenceNo, string cc, string bcc) {
@@ -117,7 +116,7 @@ namespace PELLANOR.no.galderel.webservices {
                         Subject,
                         Body,
                         Attachments});
-            return ((SendEmailReturn)(System.Enum.ToObject(typeof(SendEmailReturn), ((int)(Conversions.ToInteger(results[0]))))));
+            return ((SendEmailReturn)(results[0]));
         }
         
         public void SendEmailAsync(string LicenceNo, string Password, string From, string Name, string Recipient, string Subject, string Body, EmailAttachment[] Attachments) {
@@ -157,7 +156,7 @@ namespace PELLANOR.no.galderel.webservices {
                         UserId,
                         Password,
                         EmailId});
-            return ((SendEmailReturn)(System.Enum.ToObject(typeof(SendEmailReturn), ((int)(Conversions.ToInteger(results[0]))))));
+            return ((SendEmailReturn)(results[0]));
         }
         
         public void ReSendEmailAsync(int UserId, string Password, int EmailId) {
@@ -335,7 +334,7 @@ namespace PELLANOR.no.galderel.webservices {
         public SendEmailReturn Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((SendEmailReturn)(System.Enum.ToObject(typeof(SendEmailReturn), ((int)(Conversions.ToInteger(this.results[0]))))));
+                return ((SendEmailReturn)(this.results[0]));
             }
         }
     }
@@ -358,7 +357,7 @@ namespace PELLANOR.no.galderel.webservices {
         public SendEmailReturn Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((SendEmailReturn)(System.Enum.ToObject(typeof(SendEmailReturn), ((int)(Conversions.ToInteger(this.results[0]))))));
+                return ((SendEmailReturn)(this.results[0]));
             }
         }
     }
@@ -381,7 +380,7 @@ namespace PELLANOR.no.galderel.webservices {
         public SendEmailReturn Result {
             get {
                 this.RaiseExceptionIfNecessary();
-                return ((SendEmailReturn)(System.Enum.ToObject(typeof(SendEmailReturn), ((int)(Conversions.ToInteger(this.results[0]))))));
+                return ((SendEmailReturn)(this.results[0]));
             }
         }
     }
