@@ -1,9 +1,4 @@
-using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using System.Collections.Generic;
-using System.Xml.XPath;
-using System.Xml.Schema;
-using PELLANOR.no.galderel.webservices;
 
 namespace PELLANOR
 {

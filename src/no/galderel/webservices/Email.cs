@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Web.Services;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
